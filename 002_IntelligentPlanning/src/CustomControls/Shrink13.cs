@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace IntelligentPlanning.CustomControls
+{
+    /// <summary>
+    /// 缩水通用控件
+    /// </summary>
+    public partial class Shrink13 : UserControl
+    {
+        public List<CheckBox> RangeList;
+        public List<CheckBox> StandardList;
+
+        private List<Control> ControlList;
+        private List<Control> SpecialControlList;
+        private String RegConfigPath = "";
+        
+        //构造函数
+        public Shrink13()
+        {
+            InitializeComponent();
+
+            // Created before Load so SetControlInfoByReg can use it. This order, Range1 to Range8,
+            // is the order GetSelectRange returns.
+            RangeList = new List<CheckBox>() { Ckb_Range1, Ckb_Range2, Ckb_Range3, Ckb_Range4, Ckb_Range5, Ckb_Range6, Ckb_Range7, Ckb_Range8 };
+
+        }
+
+        private void Shrink13_Load(object sender, EventArgs e)
+        {
+            StandardList = new List<CheckBox>() { Ckb_Select, Ckb_UnSelect };
+
+            CommFunc.SetCheckBoxFormatFlat(StandardList);
+            SetControlInfoByReg();
+        }
+
+        //通过注册表恢复界面设置
+        public void SetControlInfoByReg()
+        {
+            // Keyed by this.Name, so instances with different names store separate choices and a
+            // rename starts from an empty key.
+            RegConfigPath = "software\\" + AppInfo.cAppEnName + "\\DlgConfig\\" + AppInfo.cAppCnName + "\\" + this.Name;
+
+            ControlList = new List<Control>() { this };
+            SpecialControlList = new List<Control>();
+
+            foreach (CheckBox Item in RangeList)
+                ControlList.Add(Item);
+
+            CommFunc.SetFormUseingInfo(ControlList, RegConfigPath);
+            CommFunc.SetSpecialControlInfo(SpecialControlList, RegConfigPath);
+        }
+
+        //保存界面设置到注册表
+        public void SaveControlInfoByReg()
+        {
+            // Only valid after SetControlInfoByReg has set ControlList and RegConfigPath, which
+            // Load does.
+            CommFunc.SaveFormUseingInfo(ControlList, RegConfigPath);
+            CommFunc.SaveSpecialControlInfo(SpecialControlList, RegConfigPath);
+        }
+
+        //返回排除的类型列表
+        public List<String> GetSelectRange()
+        {
+            List<String> Ret = new List<string>();
+
+            for (int i = 0; i < RangeList.Count; i++)
+            {
+                // Captions such as 奇偶奇 come back in list order. If nothing is ticked, the list is
+                // empty.
+                String Txt = RangeList[i].Text;
+
+                if (RangeList[i].Checked)
+                    Ret.Add(Txt);
+            }
+
+            return Ret;
+        }
+
+        /// <summary>
+        /// Both button boxes have AutoCheck off, so they never tick themselves. Only the range
+        /// boxes change.
+        /// </summary>
+        public void Ckb_Select_Click(object sender, EventArgs e)
+        {
+            foreach (CheckBox Item in RangeList)
+                Item.Checked = true;
+        }
+
+        public void Ckb_UnSelect_Click(object sender, EventArgs e)
+        {
+            foreach (CheckBox Item in RangeList)
+                Item.Checked = false;
+        }
+
+        public void ResetDefult()
+        {
+            foreach (CheckBox Item in RangeList)
+                Item.Checked = false;
+        }
+    }
+}
