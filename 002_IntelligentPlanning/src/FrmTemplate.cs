@@ -1,3 +1,4 @@
+using HttpLibrary;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -19,8 +20,8 @@ namespace IntelligentPlanning
             SpecialControlList = new List<Control>() { Cbb_AuditState };
             CheckBoxList = new List<CheckBox>() { Ckb_UserID };
             // Each form instance starts with a fresh account, so sign-in is required every time
-            // the form opens.
-            AppInfo.Account = new ConfigurationStatus.SCAccountData();
+            // the form opens. The settings read from Configuration.xml (the server address) carry over.
+            AppInfo.Account = new ConfigurationStatus.SCAccountData() { Configuration = AppInfo.Account.Configuration };
         }
 
         private void Btn_Close_Click(object sender, EventArgs e)

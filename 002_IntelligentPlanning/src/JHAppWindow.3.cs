@@ -330,7 +330,7 @@ namespace IntelligentPlanning
 
             // This must run before SetControlInfoByReg and LoadLotteryInfo in the load sequence.
             // Those restore Cbb_Lottery and look up the lottery in AppInfo.Current.LotteryDic.
-            AppInfo.Current = new ConfigurationStatus(lotteryIDList);
+            AppInfo.Current = new ConfigurationStatus.LotteryStatus(lotteryIDList);
 
             List<string> lotteryNameList = CommFunc.ConvertLotteryNameList(lotteryIDList);
             CommFunc.SetComboBoxList(Cbb_Lottery, lotteryNameList);

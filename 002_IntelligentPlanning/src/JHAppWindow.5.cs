@@ -7,7 +7,7 @@ using System.Xml.XPath;
 using System.Text.RegularExpressions;
 using System.Media;
 
-using IntelligentPlanning.ConfigurationStatus;
+using ConfigurationStatus;
 
 namespace IntelligentPlanning
 {
@@ -152,13 +152,6 @@ namespace IntelligentPlanning
         #endregion
 
         #region 刷新页面及数据
-
-        // 线程类
-        ThreadClass mainThread = new ThreadClass();
-        // 线程运行进度提示窗口
-        FrmRunProgress runProgress;
-        // 最新开奖期号
-        private string lateExpect;
 
         /// <summary>
         /// 线程访问
@@ -514,7 +507,6 @@ namespace IntelligentPlanning
         //点击正式预测玩法
         private void PlaySelectedIndexChanged()
         {
-            PlayBase pb = AppInfo.Current;
             
         }
 

@@ -319,7 +319,7 @@ namespace IntelligentPlanning
                 AppInfo.Account.Configuration.ImageLinkDic["ImageLink"] = AppInfo.Account.Configuration.ImageLink;
             }
 
-            RefreshTemplateList(); //加载模版
+            RefreshTemplateViewList(); //加载模版
 
             //类似invoke等操作必须在工作线程中操作
             try
@@ -694,9 +694,9 @@ namespace IntelligentPlanning
         //检查是否为试用
         bool CheckUserIsProbation(bool pHint = false)
         {
-            // True means the user is blocked: the account type is not 试用 and the current hour is
+            // True means the user is blocked: the account type is 试用 and the current hour is
             // outside the window. A true result also shows ProbationHint when pHint is set.
-            bool result = AppInfo.Account.Type != AccountType.试用;
+            bool result = AppInfo.Account.Type == SCAccountType.试用;
             // Only the hour parts of the two probation times are compared, inclusively. For
             // 09:30–18:00 the window runs from 09:00 through 18:59.
             if (AppInfo.Account.Configuration.ProbationTime1 != "" && AppInfo.Account.Configuration.ProbationTime2 != "")

@@ -1,3 +1,5 @@
+using System.Configuration;
+
 namespace StartupApp
 {
     public class AppInfo
@@ -10,6 +12,15 @@ namespace StartupApp
 
         public static string dllAppName = "tongyong";
         public static string dllUpdateUrl = "http://updates.example/plan/";
+
+        /// <summary>
+        /// StartupApp.exe.config 的 appSettings 可改更新地址，未设时用上面的默认值
+        /// </summary>
+        static AppInfo()
+        {
+            appUpdateUrl = ConfigurationManager.AppSettings["appUpdateUrl"] ?? appUpdateUrl;
+            dllUpdateUrl = ConfigurationManager.AppSettings["dllUpdateUrl"] ?? dllUpdateUrl;
+        }
         
     }
 }

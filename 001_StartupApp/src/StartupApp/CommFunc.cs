@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Net;
 using System.Net.Cache;
 using System.Net.Sockets;
@@ -145,7 +146,7 @@ namespace StartupApp
         {
             try
             {
-                string AutoUp = getDllPath() + @"\Update\AutoUpdatePlus.exe";
+                string AutoUp = Path.Combine(getDllPath(), "Update", "AutoUpdatePlus.exe");
                 string AppPath = getWinFormPath();
                 List<string> sCommand = new List<string> { AppPath ,"Plan",AppInfo.currentVer , AppInfo.appUpdateUrl  + "/" + pAppName + "/", "UpdateListPlan.xml"};
                 string sCMD = string.Join("|", sCommand.ToArray());
@@ -232,7 +233,7 @@ namespace StartupApp
         ///
         public static string getWinFormPath()
         {
-            return Process.GetCurrentProcess().MainModule.FileName.Replace(".vshost", "");
+            return Application.ExecutablePath.Replace(".vshost", "");
 
 
         }
@@ -412,7 +413,7 @@ namespace StartupApp
         public static bool CheckAppRunInSamePath()
         {
             Process current = Process.GetCurrentProcess();
-            Process[] processes = Process.GetProcessesByName(current.ProcessName);
+            Process[] processes = Process.GetProcessesByName(current.ProcessName).Concat(Process.GetProcessesByName(Path.GetFileNameWithoutExtension(current.MainModule.FileName))).ToArray();
 
             foreach (Process process in processes)
             {
@@ -420,8 +421,8 @@ namespace StartupApp
 
                     try
                     {
-                        string processPath = Path.GetDirectoryName(process.MainModule.FileName);
-                        string currentPath = Path.GetDirectoryName(current.MainModule.FileName);
+                        string processPath = Path.GetDirectoryName(GetProcessFile(process));
+                        string currentPath = Path.GetDirectoryName(getWinFormPath());
                         if (processPath == currentPath)
                             return true;
 
@@ -433,6 +434,17 @@ namespace StartupApp
             }
 
             return false;
+        }
+
+        /// <summary>
+        /// 进程的程序文件；Mono 下 MainModule 是 mono 本身，本程序文件映射在 /proc/&lt;id&gt;/maps 里
+        /// </summary>
+        private static string GetProcessFile(Process pProcess)
+        {
+            string maps = "/proc/" + pProcess.Id + "/maps";
+            if (File.Exists(maps) && File.ReadAllText(maps).Contains(" " + getWinFormPath() + "\n"))
+                return getWinFormPath();
+            return pProcess.MainModule.FileName;
         }
 
         /// <summary>

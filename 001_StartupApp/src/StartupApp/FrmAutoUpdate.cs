@@ -212,9 +212,9 @@ namespace StartupApp
 		private bool IsInAppPath(string pPath)
 		{
 			string basePath = Path.GetFullPath(this.AppPath + "\\");
-			if (!basePath.EndsWith("\\"))
+			if (!basePath.EndsWith(Path.DirectorySeparatorChar.ToString()))
 			{
-				basePath += "\\";
+				basePath += Path.DirectorySeparatorChar;
 			}
 			string fullPath = Path.GetFullPath(pPath);
 			return fullPath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase);
@@ -244,7 +244,7 @@ namespace StartupApp
 			{
 				string referer = pUrl;
 				string data = "";
-				HttpHelper.GetResponse(ref data, pUrl, "GET", string.Empty, referer);
+				CommFunc.GetResponse(ref data, pUrl, "GET", string.Empty, referer);
 				pXmlDoc = new XmlDocument();
 				pXmlDoc.LoadXml(data);
 				result = true;

@@ -320,10 +320,10 @@ public partial class ShrinkFX : UserControl {
 
       // Input is read only for the Digital lottery group. For any other group the text stays empty
       // and the method returns an empty list.
-      if (AppInfo.Current.Lottery.Group == LotteryInfo.LotteryGroup.Digital) vCodeLottery = Txt_DD.Text.Replace(",", " ").Replace("，", " ").Trim();
+      if (AppInfo.Current.Lottery.Group == ConfigurationStatus.LotteryGroup.GPSSC) vCodeLottery = Txt_DD.Text.Replace(",", " ").Replace("，", " ").Trim();
       if (vCodeLottery == string.Empty) return vNumberList;
 
-      if (AppInfo.Current.Lottery.Group == LotteryInfo.LotteryGroup.Digital) {
+      if (AppInfo.Current.Lottery.Group == ConfigurationStatus.LotteryGroup.GPSSC) {
          // ASCII and full-width commas have already become spaces. Runs of blanks can still
          // produce empty tokens, and those are skipped below.
          vCodeLottery = CommFunc.ClearWrap(vCodeLottery, " ");

@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using IntelligentPlanning.ExtentionMod;
-using IntelligentPlanning.ValueAdapter;
-using IntelligentPlanning.Structs;
 using IntelligentPlanning.Properties;
 
 namespace IntelligentPlanning.CustomControls

@@ -1,5 +1,3 @@
-using DLLCommonFunction;
-using IniFile;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

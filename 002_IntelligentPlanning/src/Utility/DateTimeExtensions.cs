@@ -1,6 +1,6 @@
 using System;
 
-namespace Utility
+namespace IntelligentPlanning.Utility
 {
     public static class DateTimeExtensions
     {

@@ -3,7 +3,7 @@ using Newtonsoft.Json;
 
 using System.Security.Cryptography;
 
-namespace Utility
+namespace IntelligentPlanning.Utility
 {
     public class FernetData
     {

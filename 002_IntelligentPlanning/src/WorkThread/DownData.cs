@@ -1,5 +1,4 @@
 using HttpLibrary;
-using LotterySoftCommon.Lotterys;
 using Newtonsoft.Json;
 using IntelligentPlanning.WorkThread.Models.Pattern1;
 using System;

@@ -1,3 +1,4 @@
+using HttpLibrary;
 using IntelligentPlanning.WorkThread.Models.Pattern5;
 using Newtonsoft.Json;
 using System;

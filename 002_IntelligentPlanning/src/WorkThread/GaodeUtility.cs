@@ -1,3 +1,4 @@
+using HttpLibrary;
 using IntelligentPlanning.WorkThread.Models.Pattern1;
 using Newtonsoft.Json;
 

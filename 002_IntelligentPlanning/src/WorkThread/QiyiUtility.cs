@@ -1,3 +1,4 @@
+using HttpLibrary;
 using IntelligentPlanning.WorkThread.Models.Pattern2;
 using Newtonsoft.Json;
 using System;

@@ -1,3 +1,4 @@
+using HttpLibrary;
 using Models.ZALLELOR;
 using IntelligentPlanning.Utility;
 using Newtonsoft.Json;

@@ -1,3 +1,4 @@
+using HttpLibrary;
 using IntelligentPlanning.Utility;
 using IntelligentPlanning.WorkThread.Models.Pattern8;
 using Newtonsoft.Json;

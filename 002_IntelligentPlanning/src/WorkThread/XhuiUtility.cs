@@ -1,3 +1,4 @@
+using HttpLibrary;
 using Newtonsoft.Json;
 using System;
 using System.Linq;

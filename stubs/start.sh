@@ -1,0 +1,57 @@
+#!/usr/bin/env bash
+# Start script: builds the launcher, the updater and the library, lays out run/app
+# (StartupApp.exe, StartupApp.exe.config pointing at the stand-ins, Update/AutoUpdatePlus.exe),
+# makes and serves the update-server stand-in (stubs/update-server), starts the data-server
+# stand-in when stubs/data-server/server.py exists, and runs `mono StartupApp.exe`.
+# Knobs (environment): UPDATE_PORT (8701), APP_VERSION / DLL_VERSION (versions the stand-in lists,
+# default: those of the build), UPDATE_SERVER=off (no update server), DATA_PORT (3571), ARTIFACTS (build folder).
+set -euo pipefail
+if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a -s "-screen 0 1280x800x24" "$0" "$@"; fi
+root=$(cd "$(dirname "$0")/.." && pwd)
+art=${ARTIFACTS:-/tmp/planning-start}
+run=$root/run
+port=${UPDATE_PORT:-8701}
+export MONO_IOMAP=all FONTCONFIG_FILE=$root/stubs/fonts.conf
+
+dotnet build "$root/001_StartupApp/src/AutoUpdatePlus/AutoUpdatePlus.csproj" --artifacts-path "$art" -v q -nologo
+dotnet build "$root/002_IntelligentPlanning/IntelligentPlanning.csproj" --artifacts-path "$art" -v q -nologo
+
+# The app folder, fresh each start: the launcher downloads the library from the stand-in.
+rm -rf "$run/app" && mkdir -p "$run/app/Update"
+cp "$art/bin/StartupApp/debug/StartupApp.exe" "$run/app/"
+cp "$art/bin/AutoUpdatePlus/debug/"*.exe* "$run/app/Update/"
+cat > "$run/app/StartupApp.exe.config" <<CFG
+<?xml version="1.0" encoding="utf-8"?>
+<configuration>
+  <startup>
+    <supportedRuntime version="v4.0" sku=".NETFramework,Version=v4.8" />
+  </startup>
+  <appSettings>
+    <add key="appUpdateUrl" value="http://127.0.0.1:$port/plan/" />
+    <add key="dllUpdateUrl" value="http://127.0.0.1:$port/plan/" />
+  </appSettings>
+</configuration>
+CFG
+
+pids=()
+trap 'for p in "${pids[@]}"; do kill "$p" 2>/dev/null || true; done' EXIT
+if [ "${UPDATE_SERVER:-on}" != off ]; then
+  python3 "$root/stubs/update-server/make.py" --app-dir "$art/bin/StartupApp/debug" --lib-dir "$art/bin/IntelligentPlanning/debug" \
+    --www "$run/www" ${APP_VERSION:+--app-version "$APP_VERSION"} ${DLL_VERSION:+--dll-version "$DLL_VERSION"}
+  python3 -m http.server --bind 127.0.0.1 "$port" --directory "$run/www" >"$run/update-server.log" 2>&1 &
+  pids+=($!)
+fi
+# Hook for the data-server stand-in (stubs/data-server/, port DATA_PORT).
+if [ -f "$root/stubs/data-server/server.py" ]; then
+  # It works on a copy of its data folder, with draws made up to now.
+  rm -rf "$run/data" && cp -r "$root/stubs/data-server/data" "$run/data"
+  python3 "$root/stubs/data-server/make_draws.py" --data "$run/data"
+  python3 "$root/stubs/data-server/server.py" --port "${DATA_PORT:-3571}" --data "$run/data" >"$run/data-server.log" 2>&1 &
+  pids+=($!)
+fi
+sleep 1
+
+cd "$run/app"
+mono StartupApp.exe "$@" || true
+# Keep the stand-ins up while the updater or a restarted launcher from this folder still runs.
+while pgrep -f "$run/app/" >/dev/null; do sleep 1; done

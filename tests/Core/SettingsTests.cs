@@ -1,0 +1,40 @@
+using ConfigurationStatus;
+using IntelligentPlanning;
+using System.IO;
+using Xunit;
+
+namespace Tests.Core
+{
+    public class SettingsTests
+    {
+        [Fact]
+        public void ShippedSettingsLoadAndPointAtLoopback()
+        {
+            // The test folder, not getDllPath(): xunit may run a shadow copy of the library.
+            Assert.True(CommFunc.LoadConfiguration(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CommFunc.ConfigurationFile)));
+            Assert.Equal(AppType.JHApp, AppInfo.App);
+            Assert.StartsWith("http://127.0.0.1:", AppInfo.Account.Configuration.OpenDataUrl);
+            Assert.NotEqual("", AppInfo.cAppEnName);
+        }
+
+        [Theory]
+        [InlineData(null)]
+        [InlineData("not xml")]
+        [InlineData("<Other />")]
+        [InlineData("<Configuration><App>Foo</App></Configuration>")]
+        [InlineData("<Configuration><Setting><HideLogin>maybe</HideLogin></Setting></Configuration>")]
+        [InlineData("<Configuration><Setting><NoSuchSetting>1</NoSuchSetting></Setting></Configuration>")]
+        public void MissingOrMalformedSettingsAreRefused(string pText)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "h2-settings-" + Path.GetRandomFileName() + ".xml");
+            if (pText != null) File.WriteAllText(file, pText);
+            AppConfiguration before = AppInfo.Account.Configuration;
+            try
+            {
+                Assert.False(CommFunc.LoadConfiguration(file));
+                Assert.Same(before, AppInfo.Account.Configuration);
+            }
+            finally { File.Delete(file); }
+        }
+    }
+}
