@@ -12,6 +12,8 @@ art=${ARTIFACTS:-/tmp/planning-start}
 run=$root/run
 port=${UPDATE_PORT:-8701}
 export MONO_IOMAP=all FONTCONFIG_FILE=$root/stubs/fonts.conf
+# The library keeps its draws and logs in the user data folder: these runs get one of their own.
+export XDG_CONFIG_HOME=$run/config
 
 dotnet build "$root/001_StartupApp/src/AutoUpdatePlus/AutoUpdatePlus.csproj" --artifacts-path "$art" -v q -nologo
 dotnet build "$root/002_IntelligentPlanning/IntelligentPlanning.csproj" --artifacts-path "$art" -v q -nologo

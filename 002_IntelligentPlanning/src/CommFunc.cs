@@ -413,7 +413,6 @@ namespace IntelligentPlanning
             pGrid.AllowUserToResizeRows = false;
             pGrid.ReadOnly = true;
             pGrid.RowHeadersVisible = false;
-            pGrid.MultiSelect = false;
             pGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             pGrid.BackgroundColor = AppInfo.whiteColor;
             pGrid.DefaultCellStyle.SelectionBackColor = AppInfo.appBackColor;
