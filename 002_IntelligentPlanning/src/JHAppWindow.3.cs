@@ -381,6 +381,8 @@ namespace IntelligentPlanning
             PlanSpecialControlList = new List<Control>() { Cbb_Cycle, Cbb_CodeCount };
 
             CommFunc.SetFormUseingInfo(ControlList, RegConfigPath);
+            // The template list is loaded by now (login step); the combo needs it before its index is restored.
+            RefreshTemplateComboBox();
             CommFunc.SetSpecialControlInfo(SpecialControlList, RegConfigPath);
             CommFunc.CheckFIPSEnable();
 

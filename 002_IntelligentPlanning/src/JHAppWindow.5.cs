@@ -795,6 +795,9 @@ namespace IntelligentPlanning
             //刷新显示
             if (DeleteTemplate(t) || t.ID == "0")
             {
+                // Row 0 is selected first: removing the selected row moves the selection (under Mono
+                // before the row goes), and the list must not be shorter than the grid then.
+                Egv_TemplateList.CurrentCell = Egv_TemplateList.Rows[0].Cells[0];
                 AppInfo.Account.TemplateList.RemoveAt(index);
                 Egv_TemplateList.Rows.RemoveAt(index);
                 RefreshTemplateComboBox();

@@ -55,7 +55,7 @@ namespace Tests.MainWindow
                     pTest(w);
                 }
                 catch (Exception ex) { error = ex; }
-                finally { w.Hide(); }
+                finally { w.Dispose(); }
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
