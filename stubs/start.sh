@@ -4,7 +4,8 @@
 # makes and serves the update-server stand-in (stubs/update-server), starts the data-server
 # stand-in when stubs/data-server/server.py exists, and runs `mono StartupApp.exe`.
 # Knobs (environment): UPDATE_PORT (8701), APP_VERSION / DLL_VERSION (versions the stand-in lists,
-# default: those of the build), UPDATE_SERVER=off (no update server), DATA_PORT (3571), ARTIFACTS (build folder).
+# default: those of the build), UPDATE_SERVER=off (no update server), DATA_PORT (3571), ARTIFACTS (build folder),
+# APP (the settings' <App> for this run: JHApp, CXGJH, ...).
 set -euo pipefail
 if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a -s "-screen 0 1280x800x24" "$0" "$@"; fi
 root=$(cd "$(dirname "$0")/.." && pwd)
@@ -35,10 +36,15 @@ cat > "$run/app/StartupApp.exe.config" <<CFG
 </configuration>
 CFG
 
+# The library the update stand-in packs: the build, with this run's settings (data-server port, app type).
+rm -rf "$run/lib" && cp -r "$art/bin/IntelligentPlanning/debug" "$run/lib"
+sed -i "s#127.0.0.1:3571#127.0.0.1:${DATA_PORT:-3571}#g" "$run/lib/Configuration.xml"
+if [ -n "${APP:-}" ]; then sed -i "s#<App>[^<]*</App>#<App>$APP</App>#" "$run/lib/Configuration.xml"; fi
+
 pids=()
 trap 'for p in "${pids[@]}"; do kill "$p" 2>/dev/null || true; done' EXIT
 if [ "${UPDATE_SERVER:-on}" != off ]; then
-  python3 "$root/stubs/update-server/make.py" --app-dir "$art/bin/StartupApp/debug" --lib-dir "$art/bin/IntelligentPlanning/debug" \
+  python3 "$root/stubs/update-server/make.py" --app-dir "$art/bin/StartupApp/debug" --lib-dir "$run/lib" \
     --www "$run/www" ${APP_VERSION:+--app-version "$APP_VERSION"} ${DLL_VERSION:+--dll-version "$DLL_VERSION"}
   python3 -m http.server --bind 127.0.0.1 "$port" --directory "$run/www" >"$run/update-server.log" 2>&1 &
   pids+=($!)
