@@ -86,6 +86,7 @@ namespace IntelligentPlanning
             public FrmHint(string pText, string pTitle, MessageBoxIcon pIcon, bool pIsAutoClose)
             {
                 Text = pTitle;
+                Font = new Font("微软雅黑", 9F);
                 FormBorderStyle = FormBorderStyle.FixedDialog;
                 StartPosition = FormStartPosition.CenterScreen;
                 MinimizeBox = MaximizeBox = false;
