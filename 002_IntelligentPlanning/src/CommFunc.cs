@@ -517,7 +517,7 @@ namespace IntelligentPlanning
         /// </summary>
         public static string getWinFormPath()
         {
-            return Process.GetCurrentProcess().MainModule.FileName.Replace(".vshost", "");
+            return Application.ExecutablePath.Replace(".vshost", "");
         }
 
         /// <summary>
