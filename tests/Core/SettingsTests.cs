@@ -15,6 +15,15 @@ namespace Tests.Core
             Assert.Equal(AppType.JHApp, AppInfo.App);
             Assert.StartsWith("http://127.0.0.1:", AppInfo.Account.Configuration.OpenDataUrl);
             Assert.NotEqual("", AppInfo.cAppEnName);
+            // What the two main windows show from the settings: texts, web addresses, ads, more-apps tabs
+            AppConfiguration c = AppInfo.Account.Configuration;
+            foreach (string s in new[] { c.ProbationHint, c.QQ, c.QQHint, c.QQGroup, c.QQGroupHint, c.WebUrl, c.WebUrlHint, c.ImageLink })
+                Assert.NotEqual("", s);
+            Assert.NotEmpty(c.PopUpImageLinkDic);
+            Assert.NotEmpty(c.PopUpTimeList);
+            Assert.NotEmpty(c.MoreAppList);
+            // The trial check stays in force, and an empty QQSendHint keeps the group send allowed
+            Assert.Equal("", c.ProbationTime1 + c.ProbationTime2 + c.QQSendHint);
         }
 
         [Theory]
