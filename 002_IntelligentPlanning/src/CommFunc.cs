@@ -86,6 +86,7 @@ namespace IntelligentPlanning
             public FrmHint(string pText, string pTitle, MessageBoxIcon pIcon, bool pIsAutoClose)
             {
                 Text = pTitle;
+                Font = new Font("微软雅黑", 9F);
                 FormBorderStyle = FormBorderStyle.FixedDialog;
                 StartPosition = FormStartPosition.CenterScreen;
                 MinimizeBox = MaximizeBox = false;
@@ -516,7 +517,7 @@ namespace IntelligentPlanning
         /// </summary>
         public static string getWinFormPath()
         {
-            return Process.GetCurrentProcess().MainModule.FileName.Replace(".vshost", "");
+            return Application.ExecutablePath.Replace(".vshost", "");
         }
 
         /// <summary>
