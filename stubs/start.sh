@@ -5,7 +5,8 @@
 # stand-in when stubs/data-server/server.py exists, and runs `mono StartupApp.exe`.
 # Knobs (environment): UPDATE_PORT (8701), APP_VERSION / DLL_VERSION (versions the stand-in lists,
 # default: those of the build), UPDATE_SERVER=off (no update server), DATA_PORT (3571), ARTIFACTS (build folder),
-# APP (the settings' <App> for this run: JHApp, CXGJH, ...).
+# APP (the settings' <App> for this run: JHApp, CXGJH, ...), PLATFORM (the settings' <Platform>: Cy, Dzyl, Ddyl, Fbao,
+# Fdyl, Gaode, Sund, Tmyl3, Tmyl, V6, ...; draws come from the platform stand-in stubs/platform-server), PLATFORM_PORT (3671).
 set -euo pipefail
 if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a -s "-screen 0 1280x800x24" "$0" "$@"; fi
 root=$(cd "$(dirname "$0")/.." && pwd)
@@ -40,6 +41,8 @@ CFG
 rm -rf "$run/lib" && cp -r "$art/bin/IntelligentPlanning/debug" "$run/lib"
 sed -i "s#127.0.0.1:3571#127.0.0.1:${DATA_PORT:-3571}#g" "$run/lib/Configuration.xml"
 if [ -n "${APP:-}" ]; then sed -i "s#<App>[^<]*</App>#<App>$APP</App>#" "$run/lib/Configuration.xml"; fi
+sed -i "s#127.0.0.1:3671#127.0.0.1:${PLATFORM_PORT:-3671}#g" "$run/lib/Configuration.xml"
+if [ -n "${PLATFORM:-}" ]; then sed -i "s#<Platform>[^<]*</Platform>#<Platform>$PLATFORM</Platform>#" "$run/lib/Configuration.xml"; fi
 
 pids=()
 trap 'for p in "${pids[@]}"; do kill "$p" 2>/dev/null || true; done' EXIT
@@ -57,6 +60,11 @@ if [ -f "$root/stubs/data-server/server.py" ]; then
   python3 "$root/stubs/data-server/server.py" --port "${DATA_PORT:-3571}" --data "$run/data" >"$run/data-server.log" 2>&1 &
   pids+=($!)
 fi
+# The platform stand-in reads the same draw files, and its own data from a copy (run/platform).
+rm -rf "$run/platform" && cp -r "$root/stubs/platform-server/data" "$run/platform"
+python3 "$root/stubs/platform-server/server.py" --port "${PLATFORM_PORT:-3671}" --data "$run/platform" --draws "$run/data/draws" \
+  >"$run/platform-server.log" 2>&1 &
+pids+=($!)
 sleep 1
 
 cd "$run/app"

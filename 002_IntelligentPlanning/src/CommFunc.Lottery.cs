@@ -52,6 +52,11 @@ namespace IntelligentPlanning
                 ConfigurationStatus.AppType app = (ConfigurationStatus.AppType)Enum.Parse(typeof(ConfigurationStatus.AppType), ReadNodeText(root, "App", AppInfo.App.ToString()));
                 int refreshTime = Convert.ToInt32(ReadNodeText(root, "RefreshTime", AppInfo.cRefreshTime.ToString()));
                 bool isRJLM = Convert.ToBoolean(ReadNodeText(root, "IsRJLM", AppInfo.IsRJLM.ToString()));
+                // 平台代码 Dzyl 即 WorkThread.DzylUtility；为空时不用平台接口
+                string platform = ReadNodeText(root, "Platform", "");
+                Type utility = typeof(WorkThread.PlatformUtilityBase);
+                if (platform != "") utility = utility.Assembly.GetType(utility.Namespace + "." + platform + "Utility");
+                if (utility == null || !typeof(WorkThread.PlatformUtilityBase).IsAssignableFrom(utility)) return false;
 
                 AppInfo.App = app;
                 AppInfo.cRefreshTime = refreshTime;
@@ -65,7 +70,8 @@ namespace IntelligentPlanning
                 AppInfo.Account.AppName = ReadNodeText(root, "AppName", AppInfo.Account.AppName);
                 AppInfo.Account.AppPerName = ReadNodeText(root, "AppPerName", AppInfo.Account.AppPerName);
                 AppInfo.Account.Configuration = configuration;
-                AppInfo.PlatformUtility = new WorkThread.PlatformUtilityBase("", "", AppInfo.Line); // 没有平台接口时向数据服务器取开奖
+                // 平台接口取开奖，取不到时向数据服务器取
+                AppInfo.PlatformUtility = (WorkThread.PlatformUtilityBase)Activator.CreateInstance(utility, ReadNodeText(root, "PlatformUser", ""), ReadNodeText(root, "PlatformPassword", ""), AppInfo.Line);
                 return true;
             }
             catch

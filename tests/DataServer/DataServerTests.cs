@@ -22,11 +22,11 @@ namespace Tests.DataServer
     /// <summary>
     /// The data-server stand-in (stubs/data-server/server.py) on a free loopback port, with a temp data folder
     /// </summary>
-    public sealed class StandIn : IDisposable
+    public class StandIn : IDisposable
     {
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "h6-data-" + Path.GetRandomFileName());
         public readonly int Port;
-        readonly Process server;
+        readonly List<Process> servers = new List<Process>();
 
         static string Repo([CallerFilePath] string pFile = "") => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(pFile), "..", ".."));
 
@@ -36,16 +36,23 @@ namespace Tests.DataServer
             File.WriteAllText(Path.Combine(Dir, "users.json"), "[{\"ID\":\"test\",\"Password\":\"123\",\"AppName\":\"JHApp\",\"Type\":\"试用\",\"ActiveTime\":\"2099-12-31\",\"QQSend\":true}," +
                 "{\"ID\":\"agent\",\"Password\":\"123\",\"AppName\":\"JHApp\",\"Agent\":true},{\"ID\":\"stopped\",\"Password\":\"123\",\"State\":\"帐号已停用\"}," +
                 "{\"ID\":\"old\",\"Password\":\"123\",\"ActiveTime\":\"2020-01-01\"}]");
-            server = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Repo(), "stubs", "data-server", "server.py") + "\" --port 0 --data \"" + Dir + "\"")
+            Port = Start("data-server", "--data \"" + Dir + "\"");
+        }
+
+        // stubs/<pStub>/server.py with --port 0: the port it picked
+        protected int Start(string pStub, string pArgs)
+        {
+            Process server = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Repo(), "stubs", pStub, "server.py") + "\" --port 0 " + pArgs)
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            servers.Add(server);
             server.ErrorDataReceived += (s, e) => { };
             server.BeginErrorReadLine();
-            Port = int.Parse(server.StandardOutput.ReadLine().Split(' ')[1]);
+            return int.Parse(server.StandardOutput.ReadLine().Split(' ')[1]);
         }
 
         public void Dispose()
         {
-            server.Kill();
+            servers.ForEach(t => t.Kill());
             Directory.Delete(CommFunc.getApplicationDataPath(), true);
             Directory.Delete(Dir, true);
         }
@@ -99,7 +106,7 @@ namespace Tests.DataServer
         static string[] Lines(params int[] pIssues) => pIssues.Select(i => string.Format("20261214-{0:000}\t{1:00000}", i, i * 111)).ToArray();
 
         // A DownData (RefreshExpect 5) of a MainThread whose threads are not started; pSingle is SingleMode (after the first load)
-        static object NewDownData(bool pSingle)
+        internal static object NewDownData(bool pSingle)
         {
             object thread = FormatterServices.GetUninitializedObject(Lib.GetType("IntelligentPlanning.WorkThread.MainThread"));
             thread.GetType().GetField("openSingle").SetValue(thread, pSingle);
@@ -107,7 +114,7 @@ namespace Tests.DataServer
         }
 
         // DownData.Refresh as MainThread runs it: the lines reach AppInfo.RefreshList through Program.MainApp
-        static bool Refresh(object pDownData, out List<string> pShown)
+        internal static bool Refresh(object pDownData, out List<string> pShown)
         {
             List<string> shown = null;
             Form main = Program.MainApp;
