@@ -5,7 +5,8 @@
 # stand-in when stubs/data-server/server.py exists, and runs `mono StartupApp.exe`.
 # Knobs (environment): UPDATE_PORT (8701), APP_VERSION / DLL_VERSION (versions the stand-in lists,
 # default: those of the build), UPDATE_SERVER=off (no update server), DATA_PORT (3571), ARTIFACTS (build folder),
-# APP (the settings' <App> for this run: JHApp, CXGJH, ...).
+# APP (the settings' <App> for this run: JHApp, CXGJH, MBSH for the template audit, ...), DATA_KEEP=on (the data-server
+# stand-in keeps the data of the last start, e.g. the templates saved then).
 set -euo pipefail
 if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a -s "-screen 0 1280x800x24" "$0" "$@"; fi
 root=$(cd "$(dirname "$0")/.." && pwd)
@@ -51,8 +52,8 @@ if [ "${UPDATE_SERVER:-on}" != off ]; then
 fi
 # Hook for the data-server stand-in (stubs/data-server/, port DATA_PORT).
 if [ -f "$root/stubs/data-server/server.py" ]; then
-  # It works on a copy of its data folder, with draws made up to now.
-  rm -rf "$run/data" && cp -r "$root/stubs/data-server/data" "$run/data"
+  # It works on a copy of its data folder, with draws made up to now (DATA_KEEP=on: the last start's copy).
+  if [ "${DATA_KEEP:-off}" != on ] || [ ! -d "$run/data" ]; then rm -rf "$run/data" && cp -r "$root/stubs/data-server/data" "$run/data"; fi
   python3 "$root/stubs/data-server/make_draws.py" --data "$run/data"
   python3 "$root/stubs/data-server/server.py" --port "${DATA_PORT:-3571}" --data "$run/data" >"$run/data-server.log" 2>&1 &
   pids+=($!)

@@ -27,6 +27,7 @@ namespace IntelligentPlanning
             }
             // 先读配置才知道AppInfo.App；失败时JHAppWindow加载时会再读并关闭
             CommFunc.LoadConfiguration();
+            if (AppInfo.App == AppType.MBSH) return new FrmTemplate(); // 模板审核：代理登录后审核用户模板，不开主窗口
             MainApp = AppInfo.App == AppType.CXGJH ? (Form)new RGJHWindow() : new JHAppWindow(pArgs);
             return MainApp;
         }

@@ -128,7 +128,8 @@ namespace ConfigurationStatus
     {
         JHApp,
         GEGE,
-        CXGJH
+        CXGJH,
+        MBSH // 模板审核：入口打开FrmTemplate
     }
 
     /// <summary>
