@@ -227,7 +227,8 @@ def dispatch(p):
         if action == "getNotice":
             return file_action("notices", p)
         if action == "getWebData":
-            return file_action("webdata", p, "Type")
+            # No empty last line: the client reads every line of it (e.g. TypeName) as "prefix:..."
+            return file_action("webdata", p, "Type").rstrip("\r\n")
         if action == "getGGConfiguration":
             return file_action("gg", p)
     return None

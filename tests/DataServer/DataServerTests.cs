@@ -76,7 +76,7 @@ namespace Tests.DataServer
         }
 
         // The settings as the program loads them: the data server, the app names, the watched file
-        static void Load(int pPort, bool pWatch)
+        internal static void Load(int pPort, bool pWatch)
         {
             string file = Path.GetTempFileName();
             File.WriteAllText(file, "<Configuration><AppEnName>h6-tests</AppEnName><DataAppName>JHApp</DataAppName><ServerGGUrl>http://127.0.0.1:" + pPort + "/</ServerGGUrl><Setting><OpenDataUrl>http://127.0.0.1:" + pPort +

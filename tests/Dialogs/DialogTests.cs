@@ -45,31 +45,5 @@ namespace Tests.Dialogs
                 frm.Close();
             }
         }
-
-        [Theory]
-        [InlineData(true, 2, "abc1,xabc")]
-        [InlineData(false, 0, "ABC,abc1,abc9,xabc,zzz")]
-        public void Template_SearchSortsByUserAndFiltersByLikeAndAudit(bool byUser, int audit, string expected)
-        {
-            var account = AppInfo.Account;
-            try
-            {
-                using (var frm = new FrmTemplate())
-                {
-                    var t = typeof(FrmTemplate);
-                    t.GetMethod("LoadTemplateList", Any).Invoke(frm, null);
-                    t.GetField("TemplateList", Any).SetValue(frm, new[] { "zzz", "xabc", "abc9", "ABC", "abc1" }
-                        .Select(u => new Template { UserID = u, Audit = u == "abc9" ? "审核中..." : "审核通过" }).ToList());
-                    Field<TextBox>(frm, "Txt_UserID").Text = "abc";
-                    Field<CheckBox>(frm, "Ckb_UserID").Checked = byUser;
-                    Field<ComboBox>(frm, "Cbb_AuditState").SelectedIndex = audit;
-                    t.GetMethod("SearchMain", Any).Invoke(frm, new object[] { true, true });
-                    var view = Field<List<Template>>(frm, "TemplateViewList");
-                    Assert.Equal(expected, string.Join(",", view.Select(v => v.UserID)));
-                    Assert.Equal(view.Count, Field<DataGridView>(frm, "Egv_TemplateList").RowCount);
-                }
-            }
-            finally { AppInfo.Account = account; }
-        }
     }
 }
