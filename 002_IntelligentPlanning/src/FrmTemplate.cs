@@ -291,16 +291,18 @@ namespace IntelligentPlanning
 
         private void Btn_DeleteTemplate_Click(object sender, EventArgs e)
         {
-            // Only the first selected row is deleted, even though the grid allows multi-select for
-            // approve and reject.
             ConfigurationStatus.Template Template = GetTemplate();
             if (Template == null) return;
+            List<ConfigurationStatus.Template> deleteList = new List<ConfigurationStatus.Template>();
+            foreach (DataGridViewRow row in Egv_TemplateList.Rows) if (row.Selected) deleteList.Add(TemplateViewList[row.Index]);
 
-            string msg = "是否删除模板【" + Template.Name + "】？";
+            string msg = "是否删除模板【" + string.Join("、", deleteList.ConvertAll(info => info.Name).ToArray()) + "】？";
             bool rt = CommFunc.AgreeMessage(msg, false, MessageBoxIcon.Information);
             if (rt == false) return;
 
-            if (SQLData.DeleteTemplateRow(Template))
+            bool deleted = true;
+            foreach (ConfigurationStatus.Template info in deleteList) deleted = SQLData.DeleteTemplateRow(info) && deleted;
+            if (deleted)
             {
                 CommFunc.PublicMessageAll("删除成功！", false, MessageBoxIcon.Information);
                 Btn_Search_Click(null, null);

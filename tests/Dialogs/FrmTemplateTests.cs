@@ -169,17 +169,17 @@ namespace Tests.Dialogs
         }
 
         [Fact]
-        public void DeleteRemovesTheSelectedTemplate()
+        public void DeleteRemovesTheSelectedTemplates()
         {
             Run(frm =>
             {
                 C<Button>(frm, "Btn_Search").PerformClick();
-                Select(frm, 1);
+                Select(frm, 2, 1);
                 C<Button>(frm, "Btn_DeleteTemplate").PerformClick();
-                Assert.Equal("1 审核中...,3 审核中...,4 审核中...", Audits());
-                Assert.Equal("ABC 审核中...,test 审核中...", Rows(frm));
+                Assert.Equal("3 审核中...,4 审核中...", Audits());
+                Assert.Equal("ABC 审核中...", Rows(frm));
             }, "agent/123");
-            Assert.Contains("是否删除模板【模板2】？", dialogs[0]);
+            Assert.Contains("是否删除模板【模板2、模板1】？", dialogs[0]);
             Assert.Contains("删除成功！", dialogs[1]);
         }
     }
