@@ -61,6 +61,7 @@ namespace IntelligentPlanning
             using (Form f = new Form())
             {
                 f.Text = pTitle == "" ? DefaultTitle : pTitle;
+                f.Font = new Font("微软雅黑", 9F);
                 f.FormBorderStyle = FormBorderStyle.FixedDialog;
                 f.StartPosition = FormStartPosition.CenterScreen;
                 f.MinimizeBox = f.MaximizeBox = false;
