@@ -39,12 +39,11 @@ cat > "$run/app/StartupApp.exe.config" <<CFG
 </configuration>
 CFG
 
-# The library the update stand-in packs: the build, with this run's settings (data-server port, app type).
+# The library the update stand-in packs: the build, with this run's settings (stand-in ports, app type, platform).
 rm -rf "$run/lib" && cp -r "$art/bin/IntelligentPlanning/debug" "$run/lib"
-sed -i "s#127.0.0.1:3571#127.0.0.1:${DATA_PORT:-3571}#g" "$run/lib/Configuration.xml"
-if [ -n "${APP:-}" ]; then sed -i "s#<App>[^<]*</App>#<App>$APP</App>#" "$run/lib/Configuration.xml"; fi
-sed -i "s#127.0.0.1:3671#127.0.0.1:${PLATFORM_PORT:-3671}#g" "$run/lib/Configuration.xml"
-if [ -n "${PLATFORM:-}" ]; then sed -i "s#<Platform>[^<]*</Platform>#<Platform>$PLATFORM</Platform>#" "$run/lib/Configuration.xml"; fi
+sed -i -e "s#127.0.0.1:3571#127.0.0.1:${DATA_PORT:-3571}#g" -e "s#127.0.0.1:3671#127.0.0.1:${PLATFORM_PORT:-3671}#g" \
+  ${APP:+-e "s#<App>[^<]*</App>#<App>$APP</App>#"} ${PLATFORM:+-e "s#<Platform>[^<]*</Platform>#<Platform>$PLATFORM</Platform>#"} \
+  "$run/lib/Configuration.xml"
 
 pids=()
 trap 'for p in "${pids[@]}"; do kill "$p" 2>/dev/null || true; done' EXIT
