@@ -60,9 +60,21 @@ namespace Startup.UpdateApp
 		{
 			if (newForm != null)
 			{
-				if (newForm.InvokeRequired)
+				FrmSplash form = newForm;
+				if (form.InvokeRequired)
 				{
-					newForm?.Invoke(new MethodInvoker(newForm.Close));
+					form.Invoke(new MethodInvoker(form.Close));
+				}
+				else if (form.IsHandleCreated)
+				{
+					form.Close();
+				}
+				else
+				{
+					// The dialog has not been shown yet, so close it as soon as it exists.
+					form.HandleCreated += (s, e) => form.BeginInvoke(new MethodInvoker(form.Close));
+					if (form.IsHandleCreated)
+						form.BeginInvoke(new MethodInvoker(form.Close));
 				}
 			}
 
