@@ -153,11 +153,12 @@ namespace Tests.Launcher
         }
 
         [Theory]
-        [InlineData(true)]
-        [InlineData(false)]
-        public void LibraryThatCannotBeHadGivesErrorText(bool serverDown)
+        [InlineData(true, "")]
+        [InlineData(false, "")]                          // no DllVersion
+        [InlineData(false, " DllVersion=\"1.0\"")]      // listed, but its zip is missing
+        public void LibraryThatCannotBeHadGivesErrorText(bool serverDown, string planAttr)
         {
-            mServer.Lists(AppInfo.currentVer, "", "");   // no DllVersion
+            mServer.Lists(AppInfo.currentVer, "", planAttr);
             string down = "http://127.0.0.1:" + TestServer.FreePort() + "/plan/";
             var helper = serverDown ? new UpdateHelper(down, "tongyong", down, "tongyong") { LibDllFileName = Lib } : mHelper;
             Assert.NotEqual("", helper.UpdateLibDll(null));
@@ -172,6 +173,16 @@ namespace Tests.Launcher
             Assert.Equal("", mHelper.UpdateLibDll(null));
             Assert.True(mHelper.ExistsLibFile());
             Assert.False(File.Exists(Path.Combine(Path.GetDirectoryName(mDir), "LauncherTestEvil.txt")));
+        }
+
+        [Fact]
+        public void ZipFoldersAreUnpackedIntoTheirFolders()
+        {
+            mServer.Lists(AppInfo.currentVer, " DllVersion=\"1.0\"");
+            mServer.Files["plan1.0.zip"] = Zip(Lib, "LauncherTestDir/", "LauncherTestDir/x86/a.dll");
+            Assert.Equal("", mHelper.UpdateLibDll(null));
+            Assert.True(File.Exists(Path.Combine(mDir, "LauncherTestDir", "x86", "a.dll")));
+            Directory.Delete(Path.Combine(mDir, "LauncherTestDir"), true);
         }
 
         [Fact]

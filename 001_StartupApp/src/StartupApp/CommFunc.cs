@@ -45,7 +45,7 @@ namespace StartupApp
         {
             string pServerUrl = AppInfo.dllUpdateUrl;
             string pCurrentVer = AppInfo.currentVer;
-            return string.Compare(GetAppServerVersion(pServerUrl, "renririx"), pCurrentVer) > 0;
+            return string.Compare(GetAppServerDllVersion(pServerUrl, "renririx"), pCurrentVer) > 0;
         }
 
         public static void LoadAppServerVersion(string pServerUrl,string pAppName)
@@ -190,10 +190,20 @@ namespace StartupApp
                         string targetPath = Path.GetFullPath(System.IO.Path.Combine(basePath, entry.FullName));
                         if (!targetPath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase))
                             continue;
+                        if (string.IsNullOrEmpty(entry.Name))
+                        {
+                            Directory.CreateDirectory(targetPath);
+                            continue;
+                        }
+                        Directory.CreateDirectory(Path.GetDirectoryName(targetPath));
                         entry.ExtractToFile(targetPath, true);
                     }
                 }
                 File.Delete(path);
+            }
+            else
+            {
+                strError = "下载主库文件失败，请重新启动！";
             }
 
             return strError;
