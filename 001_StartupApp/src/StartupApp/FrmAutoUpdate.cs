@@ -291,10 +291,22 @@ namespace StartupApp
 					{
 						this.CheckDownFile(appNode.SelectSingleNode("UpdateFileList"));
 						this.Lbl_Version2.Text = this.Lbl_Version2.Text + this.Version2;
-						this.Btn_Update.Enabled = (string.Compare(this.Version2, this.Version1) > 0);
+						this.Btn_Update.Enabled = (FrmAutoUpdate.CompareVersion(this.Version2, this.Version1) > 0);
 						base.Opacity = 1.0;
 					}
 				}
+			}
+		}
+
+		private static int CompareVersion(string pVersionA, string pVersionB)
+		{
+			try
+			{
+				return new Version(pVersionA).CompareTo(new Version(pVersionB));
+			}
+			catch
+			{
+				return string.Compare(pVersionA, pVersionB);
 			}
 		}
 
