@@ -71,7 +71,7 @@ namespace IntelligentPlanning.CustomControls
         public ConfigurationStatus.ShrinkFormula GetOutValue()
         {
             var formula = new ConfigurationStatus.ShrinkFormula();
-            formula.Name = Ckb_Name.Name;
+            formula.Name = Ckb_Name.Text;
             formula.Type = shrinkType;
             // Index 0 is ">=" only because of the order items are added in Load; reordering them
             // changes which enum value each choice produces.
