@@ -196,8 +196,10 @@ namespace IntelligentPlanning
                 RefreshQQSendList();
                 ChangeUserLoginStatus();
             }
-            catch
+            catch (Exception ex)
             {
+                CommFunc.PublicMessage(ex.Message, MessageBoxIcon.Error, "");
+                CloseFormMain(false, false);
             }
         }
 
