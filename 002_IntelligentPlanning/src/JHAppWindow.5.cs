@@ -554,17 +554,25 @@ namespace IntelligentPlanning
             // Numbers come out without leading zeros, so "01-03" gives "1", "2", "3".
             if (pStr.Contains("-"))
             {
-                string[] a = pStr.Split('-');
-                int st = Convert.ToInt32(a[0]);
-                int ed = Convert.ToInt32(a[1]);
-                if (st > ed)
+                foreach (string p in pStr.Split(','))
                 {
-                    int t = st;
-                    st = ed;
-                    ed = t;
+                    if (!p.Contains("-"))
+                    {
+                        lst.Add(p);
+                        continue;
+                    }
+                    string[] a = p.Split('-');
+                    int st = Convert.ToInt32(a[0]);
+                    int ed = Convert.ToInt32(a[1]);
+                    if (st > ed)
+                    {
+                        int t = st;
+                        st = ed;
+                        ed = t;
+                    }
+                    for (int i = st; i <= ed; i++)
+                        lst.Add(i.ToString());
                 }
-                for (int i = st; i <= ed; i++)
-                    lst.Add(i.ToString());
             }
             else
             {
@@ -772,6 +780,8 @@ namespace IntelligentPlanning
                 t.ID = AppInfo.Account.TemplateList[index].ID;
                 AddTemplate(t, false);
             }
+            if (AppInfo.Account.Configuration.IsSkipTemplateAudit && !string.Equals(oldName, t.Name, StringComparison.OrdinalIgnoreCase))
+                File.Delete(TemplatePath + oldName + ".txt");
             AppInfo.Account.TemplateList[index] = t;
             Egv_TemplateList.Rows[index].Cells[1].Value = t.Audit;
 
@@ -931,8 +941,8 @@ namespace IntelligentPlanning
             {
                 string Path = TemplatePath;
                 CommFunc.CreateDirectory(Path);
-                // The file name is the template name, so a rename writes a new file and does not
-                // remove the old one.
+                // The file name is the template name, so a rename writes a new file; the save
+                // removes the old one.
                 string FileName = Path + pTemplate.Name + ".txt";
                 string s = pTemplate.InfoToString();
                 CommFunc.WriteTextFileToStr(FileName, s);

@@ -253,6 +253,13 @@ namespace Tests.MainWindow
                 Assert.Contains("删除成功！", dialogs.Last());
                 Assert.DoesNotContain("新建模板1", saved());
                 Assert.Equal(pLocal ? 2 : 1, grid.RowCount);
+                if (!pLocal) return;
+
+                grid.CurrentCell = grid.Rows[1].Cells[0];
+                button("Btn_SaveTemplate");
+                G<TextBox>("Txt_TemplateName").Text = "改名模板";
+                button("Btn_SaveTemplate");   // a rename leaves only the new name's file
+                Assert.Equal(new[] { "改名模板.txt" }, Directory.GetFiles(JHAppWindow.TemplatePath).Select(Path.GetFileName));
             });
         }
 
