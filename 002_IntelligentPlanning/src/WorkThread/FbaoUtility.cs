@@ -157,9 +157,9 @@ namespace IntelligentPlanning.WorkThread
 "")";
             // The password is URL encoded before it goes into the JSON body.
             string passWord = HttpUtility.UrlEncode(Password);
+            postdata = ReplacePostdataChar(postdata.Replace("(", "((").Replace(")", "))")).Replace("[", "(").Replace("]", ")");
             // captcha_id is a fixed literal, and captcha_code is always empty here.
             postdata = string.Format(postdata, App_Key, Username, passWord, "todo", verifyCode, pGoogleCode, pBankName, pTwoToken);
-            postdata = ReplacePostdataChar(postdata).Replace("[", "(").Replace("]", ")");
             HttpHelper.GetResponse1(ref html, postUrl, "POST", postdata, referer, 10000, "UTF-8");
             // Success is judged only by the presence of "user_id" in the response text.
             LoginStatus = html.Contains("user_id");
