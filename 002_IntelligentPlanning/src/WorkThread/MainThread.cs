@@ -148,8 +148,21 @@ namespace IntelligentPlanning.WorkThread
                 }
                 if (!openSingle) Program.MainApp.Invoke(AppInfo.LoadEnd);
             }
+            catch (ThreadAbortException)
+            {
+                // The 取消 button aborts this thread and waits for it in Join on the UI thread, so an
+                // Invoke here would never return; the button ends the load itself.
+            }
             catch
             {
+                Result = false;
+                try
+                {
+                    if (!openSingle) Program.MainApp.Invoke(AppInfo.LoadEnd);
+                }
+                catch
+                {
+                }
             }
             return Result;
         }
