@@ -433,7 +433,7 @@ namespace IntelligentPlanning.WorkThread
         }
 
         /// <summary>
-        /// The login JSON is written with parentheses so string.Format does not mistake literal
+        /// A JSON template may be written with parentheses so string.Format does not mistake literal
         /// braces for placeholders. Here they are turned back into braces.
         /// </summary>
         private string ReplacePostdataChar(string postdata)
@@ -456,8 +456,7 @@ namespace IntelligentPlanning.WorkThread
                 // AuthCode is the MD5 of the lower-cased username, the password and the account's
                 // EncryptKey joined together.
                 string authCode = CommFunc.WebMD51(Username.ToLower() + Password + AppInfo.Account.Configuration.EncryptKey);
-                string postdata = string.Format("(\"LoginId\":\"{0}\",\"Password\":\"{1}\",\"AuthCode\":\"" + authCode + "\")", Username, Password);
-                postdata = ReplacePostdataChar(postdata);
+                string postdata = JsonConvert.SerializeObject(new { LoginId = Username, Password = Password, AuthCode = authCode });
                 var code = HttpHelper.GetResponse(ref param_text, url, "POST", postdata, loginLine, 6000, "UTF-8", false, accept, contentType);
                 result = param_text.Contains("\"Result\":0");
                 if (result)

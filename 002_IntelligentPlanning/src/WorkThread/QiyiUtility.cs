@@ -249,10 +249,8 @@ namespace IntelligentPlanning.WorkThread
 
                 StringBuilder content = new StringBuilder();
                 content.Append("{");
-                // Values are concatenated without JSON escaping, so a quote or backslash in the
-                // username or password breaks the request body.
-                content.Append("\"LoginId\":\"" + this.Username + "\",");
-                content.Append("\"Password\":\"" + this.Password + "\",");
+                content.Append("\"LoginId\":" + JsonConvert.ToString(this.Username) + ",");
+                content.Append("\"Password\":" + JsonConvert.ToString(this.Password) + ",");
                 content.Append("\"AuthCode\":\"" + authCode + "\"");
                 content.Append("}");
                 string post = content.ToString();

@@ -87,7 +87,7 @@ namespace IntelligentPlanning.WorkThread {
             string agentLine = Line;
             string lineLogin = string.Format("{0}/api/openapi/getBalance", Line);
             string json = string.Empty;
-            string postData = string.Format("(\"data\":\"{0}\")", Username).Replace("(", "{").Replace(")", "}");
+            string postData = JsonConvert.SerializeObject(new { data = Username });
             // These are static-looking settings on HttpHelper. They stay in place for later
             // requests made through it.
             HttpHelper.BetsTokenKey = "token";
