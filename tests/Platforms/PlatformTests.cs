@@ -95,6 +95,22 @@ namespace Tests.Platforms
         }
 
         [Theory]
+        [InlineData("Sund")]
+        [InlineData("Tmyl3")]
+        [InlineData("Tmyl")]
+        public void TheComputedNextIssueKeepsItsZeroPadding(string pPlatform)
+        {
+            Assert.True(Load(pPlatform, "123456", standIn.PlatformPort));
+            // A dashed issue, and one whose second half starts with 0 (the 1st of October)
+            foreach (string issue in new[] { "20261214-040", "20261001040" })
+            {
+                File.WriteAllText(Path.Combine(standIn.Dir, "draws", "CQSSC.txt"), issue + "\t12345\n");
+                Assert.True((bool)AppInfo.PlatformUtility.GetType().GetMethod("GetOpenData", Any).Invoke(AppInfo.PlatformUtility, new[] { DataServerTests.NewDownData(true) }));
+                Assert.Equal(issue.Substring(0, issue.Length - 3) + "041", AppInfo.NextExpect);
+            }
+        }
+
+        [Theory]
         [InlineData("Dzyl", "123456", false)] // the stand-in is stopped
         [InlineData("Fdyl", "bad", true)]     // login refused
         [InlineData("Sund", "bad", true)]     // the token header refused
