@@ -30,7 +30,7 @@ namespace IntelligentPlanning.WorkThread
 
             if (AppInfo.Current.Lottery.Name.Contains("以太坊极速彩") || AppInfo.Current.Lottery.Name.Contains("以太极速赛车"))
                 arg = "eth_block_logs";
-            if (AppInfo.Current.Lottery.Name.Contains("以太"))
+            else if (AppInfo.Current.Lottery.Name.Contains("以太"))
                 arg = "eth_lottery_log";
             else if (AppInfo.Current.Lottery.Name.Contains("币安"))
                 arg = "bsc_lottery_log";
