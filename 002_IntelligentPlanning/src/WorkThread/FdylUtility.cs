@@ -80,10 +80,10 @@ namespace IntelligentPlanning.WorkThread
         /// </summary>
         private bool LoginWeb()
         {
-            c<string, string> cv3 = new c<string, string>(Username, Password);
+            var login = new { username = Username, password = Password };
             string html = string.Empty;
             string postUrl = Line + "/api/v1/login";
-            HttpHelper.GetResponse(ref html, postUrl, "POST", JsonConvert.SerializeObject(cv3), postUrl, 6000, "UTF-8", false, accept, contentType);
+            HttpHelper.GetResponse(ref html, postUrl, "POST", JsonConvert.SerializeObject(login), postUrl, 6000, "UTF-8", false, accept, contentType);
             try
             {
                 // Authentication errors fail the login; the error body is parsed only on a
