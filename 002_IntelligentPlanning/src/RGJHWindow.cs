@@ -206,7 +206,7 @@ namespace IntelligentPlanning
         void Txt_Input1_KeyPress(object sender, KeyPressEventArgs e)
         {
             //自己限制只能输入浮点数
-            if (e.KeyChar != (char)8 && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
+            if (e.KeyChar != '\b' && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
             {
                 e.Handled = true;
                 return;
@@ -231,7 +231,7 @@ namespace IntelligentPlanning
         void Txt_Input2_KeyPress(object sender, KeyPressEventArgs e)
         {
             //自己限制只能输入浮点数
-            if (e.KeyChar != (char)8 && !char.IsDigit(e.KeyChar) && e.KeyChar != '-' && e.KeyChar != ','
+            if (e.KeyChar != '\b' && !char.IsDigit(e.KeyChar) && e.KeyChar != '-' && e.KeyChar != ','
                 && e.KeyChar != '，')
             {
                 e.Handled = true;

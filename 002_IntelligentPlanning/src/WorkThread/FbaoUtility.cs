@@ -104,7 +104,7 @@ namespace IntelligentPlanning.WorkThread
                     }
                     // Each entry is issue, a tab, then the numbers, for example
                     // "20240101001\t1,2,3". The trailing comma from the loop is trimmed here.
-                    string odItem = string.Format("{0}{1}{2}", item.cycle_value, (char)9, codes.TrimEnd(new char[] { ',' }));
+                    string odItem = string.Format("{0}{1}{2}", item.cycle_value, '\t', codes.TrimEnd(new char[] { ',' }));
                     // This prevents duplicates when draws overlap between repeated polls.
                     if (!downData.DataList.Contains(odItem)) downData.DataList.Add(odItem);
                 }

@@ -62,7 +62,7 @@ namespace IntelligentPlanning.WorkThread
                     if (downData.type.ToString().Contains("PK10") || downData.type.ToString().Contains("11X5"))
                         code = item.GameWinningNumber;
 
-                    string odItem = string.Format("{0}{1}{2}", item.GameSerialNumber, (char)9, code);
+                    string odItem = string.Format("{0}{1}{2}", item.GameSerialNumber, '\t', code);
                     if (!downData.DataList.Contains(odItem)) downData.DataList.Add(odItem);
                 }
 
