@@ -72,14 +72,7 @@ namespace StartupApp
 			try
 			{
 				this.Btn_Update.Enabled = false;
-				Label lblDown = this.Lbl_Down;
-				ProgressBar proBar = this.Pro_Bar;
-				Label lblDown2 = this.Lbl_Down;
-				ProgressBar proBar2 = this.Pro_Bar;
-				bool flag;
-				proBar2.Visible = (flag = true);
-				lblDown2.Visible = flag;
-				lblDown.Visible = (proBar.Visible = flag);
+				this.Lbl_Down.Visible = this.Pro_Bar.Visible = true;
 				if (this.DownAppFileMain())
 				{
 					Process.Start(this.AppFile);
@@ -93,14 +86,7 @@ namespace StartupApp
 						fileList = fileList + "\r\n" + fileName;
 					}
 					MessageBox.Show(string.Format("没有成功下载的文件：{0}", fileList), this.Text);
-					Label lblDown3 = this.Lbl_Down;
-					ProgressBar proBar3 = this.Pro_Bar;
-					Label lblDown4 = this.Lbl_Down;
-					ProgressBar proBar4 = this.Pro_Bar;
-					bool flag2;
-					proBar4.Visible = (flag2 = false);
-					lblDown4.Visible = flag2;
-					lblDown3.Visible = (proBar3.Visible = flag2);
+					this.Lbl_Down.Visible = this.Pro_Bar.Visible = false;
 					this.Btn_Update.Enabled = true;
 				}
 			}
@@ -141,7 +127,6 @@ namespace StartupApp
 			Stream fileStream = null;
 			string appFile = "";
 			string appTempFile = "";
-			bool result2;
 			try
 			{
 				this.Lbl_Down.Visible = (this.Pro_Bar.Visible = true);
@@ -182,7 +167,6 @@ namespace StartupApp
 				File.Copy(appTempFile, appFile, true);
 				File.Delete(appTempFile);
 				result = true;
-				result2 = result;
 			}
 			catch
 			{
@@ -204,9 +188,8 @@ namespace StartupApp
 				catch
 				{
 				}
-				result2 = result;
 			}
-			return result2;
+			return result;
 		}
 
 		private bool IsInAppPath(string pPath)
@@ -239,7 +222,6 @@ namespace StartupApp
 		private bool DownUpdateList(string pUrl, ref XmlDocument pXmlDoc)
 		{
 			bool result = false;
-			bool result2;
 			try
 			{
 				string referer = pUrl;
@@ -248,13 +230,11 @@ namespace StartupApp
 				pXmlDoc = new XmlDocument();
 				pXmlDoc.LoadXml(data);
 				result = true;
-				result2 = result;
 			}
 			catch
 			{
-				result2 = result;
 			}
-			return result2;
+			return result;
 		}
 
 		private void FrmAutoUpdate_Load(object sender, EventArgs e)
