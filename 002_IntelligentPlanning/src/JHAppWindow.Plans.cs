@@ -358,11 +358,11 @@ namespace IntelligentPlanning
                 }
                 result.YesCount = yesC1;
                 result.NoCount = noC1;
-                int num1 = result1.Count;
+                int planCount = result1.Count;
                 // The pending plan is not counted in the hit-rate denominator. For example, with 8
                 // wins among 10 plans, one of them waiting, ZQL is 8 / 9.
-                if (result1[result1.Count - 1].CheckPlanIsWait()) num1--;
-                result.ZQL = Convert.ToDouble(CommFunc.CountRatio(result.YesCount, num1, "", 2));
+                if (result1[result1.Count - 1].CheckPlanIsWait()) planCount--;
+                result.ZQL = Convert.ToDouble(CommFunc.CountRatio(result.YesCount, planCount, "", 2));
                 result.PlanCellList = result1;
             }
             catch (Exception exception)

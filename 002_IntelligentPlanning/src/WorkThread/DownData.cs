@@ -333,19 +333,19 @@ namespace IntelligentPlanning.WorkThread
         {
             if (RefeshExpect != 0)
             {
-                bool aa = pAddData.Count >= RefeshExpect;
-                bool bb = false;
+                bool tooManyNew = pAddData.Count >= RefeshExpect;
+                bool notNext = false;
                 if (pAddData.Count == 1)
                 {
                     List<string> keyList = CommFunc.GetDicKeyList(pAddData);
                     string gqexp = keyList[0].Split('\t')[0];
                     string exp = GetOpenDataFirstExpect;
                     if (CommFunc.CountNextExpect(exp, "") != gqexp)
-                        bb = true;
+                        notNext = true;
                     else
                         xReturn = true;
                 }
-                if (aa || bb)
+                if (tooManyNew || notNext)
                 {
                     DataList.Clear();
                     xReturn = true;
