@@ -312,7 +312,7 @@ namespace StartupApp
 
                 int count = 0;
                 byte[] by = new byte[2048];
-                int osize = st.Read(by, 0, (int)by.Length);
+                int osize = st.Read(by, 0, by.Length);
                 double load = 0;
                 while (osize > 0)
                 {
@@ -320,7 +320,7 @@ namespace StartupApp
                     so.Write(by, 0, osize);
                     if (callback != null)
                         callback("", (int)Math.Round(count * 100.0 / filelen, 0));
-                    osize = st.Read(by, 0, (int)by.Length);
+                    osize = st.Read(by, 0, by.Length);
                     load = count / filelen;
                     Application.DoEvents();
                 }
