@@ -1051,10 +1051,8 @@ namespace IntelligentPlanning
         /// <returns></returns>
         public int GetMaxFormat(string playName)
         {
-            // Single-entry plays are capped at 50 bets; all other plays use MaxFormat1.
-            int num = playName.Contains("单式") ? 50 : MaxFormat1;
-
-            return num;
+            // Single-entry plays are capped at MaxFormat2 bets; all other plays use MaxFormat1.
+            return playName.Contains("单式") ? MaxFormat2 : MaxFormat1;
         }
 
         /// <summary>
