@@ -35,7 +35,7 @@ namespace Tests.Core
         [InlineData("<Configuration><Setting><NoSuchSetting>1</NoSuchSetting></Setting></Configuration>")]
         public void MissingOrMalformedSettingsAreRefused(string pText)
         {
-            string file = Path.Combine(Path.GetTempPath(), "h2-settings-" + Path.GetRandomFileName() + ".xml");
+            string file = Path.Combine(Path.GetTempPath(), "settings-tests-" + Path.GetRandomFileName() + ".xml");
             if (pText != null) File.WriteAllText(file, pText);
             AppConfiguration before = AppInfo.Account.Configuration;
             try

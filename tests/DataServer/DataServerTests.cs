@@ -24,7 +24,7 @@ namespace Tests.DataServer
     /// </summary>
     public class StandIn : IDisposable
     {
-        public readonly string Dir = Path.Combine(Path.GetTempPath(), "h6-data-" + Path.GetRandomFileName());
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "dataserver-tests-" + Path.GetRandomFileName());
         public readonly int Port;
         readonly List<Process> servers = new List<Process>();
 
@@ -86,7 +86,7 @@ namespace Tests.DataServer
         internal static void Load(int pPort, bool pWatch)
         {
             string file = Path.GetTempFileName();
-            File.WriteAllText(file, "<Configuration><AppEnName>h6-tests</AppEnName><DataAppName>JHApp</DataAppName><ServerGGUrl>http://127.0.0.1:" + pPort + "/</ServerGGUrl><Setting><OpenDataUrl>http://127.0.0.1:" + pPort +
+            File.WriteAllText(file, "<Configuration><AppEnName>dataserver-tests</AppEnName><DataAppName>JHApp</DataAppName><ServerGGUrl>http://127.0.0.1:" + pPort + "/</ServerGGUrl><Setting><OpenDataUrl>http://127.0.0.1:" + pPort +
                 "/</OpenDataUrl><WatcherOpenData>" + pWatch + "</WatcherOpenData></Setting></Configuration>");
             Assert.True(CommFunc.LoadConfiguration(file));
             File.Delete(file);
@@ -309,7 +309,7 @@ namespace Tests.DataServer
             Directory.CreateDirectory(Path.Combine(standIn.Dir, "notices"));
             Directory.CreateDirectory(Path.Combine(standIn.Dir, "webdata"));
             Directory.CreateDirectory(Path.Combine(standIn.Dir, "gg"));
-            File.WriteAllText(Path.Combine(standIn.Dir, "notices", "h6-testsNotice.txt"), "[更新]\n内容\n"); // a tester's LF file goes out CRLF
+            File.WriteAllText(Path.Combine(standIn.Dir, "notices", "dataserver-testsNotice.txt"), "[更新]\n内容\n"); // a tester's LF file goes out CRLF
             File.WriteAllText(Path.Combine(standIn.Dir, "webdata", "TypeName.txt"), "JHApp:JHApp-智能计划");
             File.WriteAllText(Path.Combine(standIn.Dir, "gg", "OpenData.txt"), "ad.png\thttp://127.0.0.1/a\r\nmissing.png\thttp://127.0.0.1/b\r\n");
             using (Bitmap bmp = new Bitmap(4, 3)) bmp.Save(Path.Combine(standIn.Dir, "gg", "ad.png"), ImageFormat.Png);

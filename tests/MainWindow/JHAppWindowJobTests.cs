@@ -18,7 +18,7 @@ namespace Tests.MainWindow
     public class JHAppWindowJobTests : IClassFixture<StandIn>, IDisposable
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-        const string Reg = "software\\h11-tests", Hide = "<HideLogin>True</HideLogin>";
+        const string Reg = "software\\mainwindow-tests", Hide = "<HideLogin>True</HideLogin>";
         static T Get<T>(object o, string pName) => (T)o.GetType().GetField(pName, Any).GetValue(o);
         static object Call(object o, string pName, params object[] pArgs) => o.GetType().GetMethod(pName, Any).Invoke(o, pArgs);
         static readonly string Config = Path.Combine(CommFunc.getDllPath(), CommFunc.ConfigurationFile), AppData = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
@@ -54,7 +54,7 @@ namespace Tests.MainWindow
             Users("");
             File.Delete(Path.Combine(standIn.Dir, "templates.json"));
             Registry.CurrentUser.DeleteSubKeyTree(Reg, false);
-            foreach (string d in new[] { Path.Combine(CommFunc.getDllPath(), "Template"), Path.Combine(AppData, "h11-tests") })
+            foreach (string d in new[] { Path.Combine(CommFunc.getDllPath(), "Template"), Path.Combine(AppData, "mainwindow-tests") })
                 if (Directory.Exists(d)) Directory.Delete(d, true);
         }
 
@@ -64,7 +64,7 @@ namespace Tests.MainWindow
             Registry.CurrentUser.DeleteSubKeyTree(Reg, false);
             AppInfo.Account.LoadDefultData();
             AppInfo.IsViewLogin = true;
-            AppInfo.cAppEnName = "h11-tests";   // the folder the stand-in fixture removes
+            AppInfo.cAppEnName = "mainwindow-tests";   // the folder the stand-in fixture removes
             Directory.CreateDirectory(CommFunc.getApplicationDataPath());
         }
 
@@ -75,7 +75,7 @@ namespace Tests.MainWindow
         void Users(string pState) => File.WriteAllText(Path.Combine(standIn.Dir, "users.json"),
             "[{\"ID\":\"test\",\"Password\":\"123\",\"AppName\":\"JHApp\",\"Type\":\"试用\",\"ActiveTime\":\"2099-12-31\",\"QQSend\":true,\"State\":\"" + pState + "\"}]");
 
-        void Settings(string pSetting, string pEnName = "h11-tests") => File.WriteAllText(Config, "<Configuration><App>JHApp</App><AppEnName>" + pEnName +
+        void Settings(string pSetting, string pEnName = "mainwindow-tests") => File.WriteAllText(Config, "<Configuration><App>JHApp</App><AppEnName>" + pEnName +
             "</AppEnName><AppVersion>9.9</AppVersion><ServerGGUrl>http://127.0.0.1:" + standIn.Port + "/</ServerGGUrl><Setting><OpenDataUrl>http://127.0.0.1:" +
             standIn.Port + "/</OpenDataUrl>" + pSetting + "</Setting></Configuration>");
 
@@ -126,13 +126,13 @@ namespace Tests.MainWindow
         }
 
         [Theory]
-        [InlineData(Hide, "h11-tests", "智能计划V9.9", null)]
-        [InlineData("", "h11-tests", "智能计划V9.9     授权至：test  2099-12-31", "用户登录")]
-        [InlineData("<Unknown>1</Unknown>", "h11-tests", null, null)]  // settings it can't read
-        [InlineData(Hide, "h11-blocked", null, "软件数据目录无法写入")]   // the open check: the data folder is a file
+        [InlineData(Hide, "mainwindow-tests", "智能计划V9.9", null)]
+        [InlineData("", "mainwindow-tests", "智能计划V9.9     授权至：test  2099-12-31", "用户登录")]
+        [InlineData("<Unknown>1</Unknown>", "mainwindow-tests", null, null)]  // settings it can't read
+        [InlineData(Hide, "mainwindow-blocked", null, "软件数据目录无法写入")]   // the open check: the data folder is a file
         public void StartUpFollowsTheChecksTheSettingsAndTheLogin(string pSetting, string pEnName, string pTitle, string pDialog)
         {
-            string blocked = Path.Combine(AppData, "h11-blocked");
+            string blocked = Path.Combine(AppData, "mainwindow-blocked");
             File.WriteAllText(blocked, "");
             Settings(pSetting, pEnName);
             Run(() =>
@@ -266,9 +266,9 @@ namespace Tests.MainWindow
         [Fact]
         public void NoticesAdsAndScrollingText()
         {
-            File.WriteAllText(Path.Combine(standIn.Dir, "notices", "h11-testsNotice.txt"), "[更新]\r\n第一条\r\n[说明]\r\n第二条");
-            using (Bitmap b = new Bitmap(8, 8)) b.Save(Path.Combine(standIn.Dir, "gg", "h11.png"));
-            Settings(Hide + "<ScrollText>欢迎使用</ScrollText><ImageLinkDic><Item Key=\"h11.png\" Value=\"http://127.0.0.1/\"/></ImageLinkDic>");
+            File.WriteAllText(Path.Combine(standIn.Dir, "notices", "mainwindow-testsNotice.txt"), "[更新]\r\n第一条\r\n[说明]\r\n第二条");
+            using (Bitmap b = new Bitmap(8, 8)) b.Save(Path.Combine(standIn.Dir, "gg", "ad.png"));
+            Settings(Hide + "<ScrollText>欢迎使用</ScrollText><ImageLinkDic><Item Key=\"ad.png\" Value=\"http://127.0.0.1/\"/></ImageLinkDic>");
             Run(() =>
             {
                 DataGridView notices = G<DataGridView>("Egv_NoticeList");

@@ -55,7 +55,7 @@ namespace Tests.Platforms
         bool Load(string pPlatform, string pPassword, int pLinePort)
         {
             string file = Path.GetTempFileName();
-            File.WriteAllText(file, "<Configuration><AppEnName>h8-tests</AppEnName><DataAppName>JHApp</DataAppName><Line>http://127.0.0.1:" + pLinePort + "</Line><Platform>" + pPlatform +
+            File.WriteAllText(file, "<Configuration><AppEnName>platform-tests</AppEnName><DataAppName>JHApp</DataAppName><Line>http://127.0.0.1:" + pLinePort + "</Line><Platform>" + pPlatform +
                 "</Platform><PlatformUser>test</PlatformUser><PlatformPassword>" + pPassword + "</PlatformPassword><Setting><OpenDataUrl>http://127.0.0.1:" + standIn.Port +
                 "/</OpenDataUrl><LotteryPlatformMapping><Item Key=\"CQSSC\" Value=\"1\" /></LotteryPlatformMapping></Setting></Configuration>");
             bool result = CommFunc.LoadConfiguration(file);
