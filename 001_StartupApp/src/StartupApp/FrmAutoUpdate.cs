@@ -387,10 +387,9 @@ namespace StartupApp
 		{
 			string fileNameOnly = Path.GetFileNameWithoutExtension(pFileName);
 			Process[] pList = Process.GetProcessesByName(fileNameOnly);
-			Process[] array = pList;
-			for (int i = 0; i < array.Length; i++)
+			for (int i = 0; i < pList.Length; i++)
 			{
-				Process p = array[i];
+				Process p = pList[i];
 				p.Kill();
 			}
 		}
