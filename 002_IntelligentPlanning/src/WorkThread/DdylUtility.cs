@@ -275,15 +275,6 @@ namespace IntelligentPlanning.WorkThread
         }
 
         /// <summary>
-        /// A JSON template may be written with parentheses so string.Format does not mistake literal
-        /// braces for placeholders. Here they are turned back into braces.
-        /// </summary>
-        private string ReplacePostdataChar(string postdata)
-        {
-            return postdata.Replace("(", "{").Replace(")", "}");
-        }
-
-        /// <summary>
         /// Logs in and stores the bearer token in HttpHelper for later requests. Returns false on
         /// any exception or when the reply lacks "Result":0.
         /// </summary>
