@@ -28,5 +28,10 @@ namespace IntelligentPlanning.WorkThread
         /// <summary>取得开奖号码</summary>
         /// <returns>没取到开奖号码返回false</returns>
         internal virtual bool GetOpenData(DownData downData) { return false; }
+        /// <summary>The number plus one, zero-padded to its own width: "040" gives "041"</summary>
+        protected static string IncrementPadded(string pNumber)
+        {
+            return (int.Parse(pNumber) + 1).ToString().PadLeft(pNumber.Length, '0');
+        }
     }
 }

@@ -58,14 +58,14 @@ namespace IntelligentPlanning.WorkThread {
                 // gives "123-46".
                 if (expect.Contains("-")) {
                     string[] expectArr = expect.Split('-');
-                    string nextExpset = string.Format("{0}-{1}", expectArr[0], (int.Parse(expectArr[1]) + 1).ToString().PadLeft(expectArr[1].Length, '0'));
+                    string nextExpset = string.Format("{0}-{1}", expectArr[0], IncrementPadded(expectArr[1]));
                     AppInfo.NextExpect = nextExpset;
                 } else {
                     // Without a dash, the string is split in half and the second half is
                     // incremented. For example, "1234567890" has start 5 and gives "12345" +
                     // "67891". A second half too long for int throws and falls into the catch.
                     int start = expect.Length >> 1;
-                    AppInfo.NextExpect = string.Format("{0}{1}", expect.Substring(0, start), (int.Parse(expect.Substring(start)) + 1).ToString().PadLeft(expect.Length - start, '0'));
+                    AppInfo.NextExpect = string.Format("{0}{1}", expect.Substring(0, start), IncrementPadded(expect.Substring(start)));
                 }
             } catch (Exception) { IsLogin = false; }
             return true;

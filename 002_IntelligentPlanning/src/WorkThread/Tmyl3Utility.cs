@@ -62,7 +62,7 @@ namespace IntelligentPlanning.WorkThread
                 {
                     // Increments the part after the dash, e.g. "12-34" gives "12-35".
                     string[] arr = next.Split('-');
-                    string tempNext = string.Format("{0}-{1}", arr[0], (int.Parse(arr[1]) + 1).ToString().PadLeft(arr[1].Length, '0'));
+                    string tempNext = string.Format("{0}-{1}", arr[0], IncrementPadded(arr[1]));
 
                     AppInfo.NextExpect = tempNext;
                 }
@@ -71,7 +71,7 @@ namespace IntelligentPlanning.WorkThread
                     // Splits the number in half and increments the second half. For example,
                     // "2468" gives "2469", and "12345" (half 2) gives "12" + 346 = "12346".
                     int halfLength = next.Length >> 1;
-                    AppInfo.NextExpect = string.Format("{0}{1}", next.Substring(0, halfLength), (int.Parse(next.Substring(halfLength)) + 1).ToString().PadLeft(next.Length - halfLength, '0'));
+                    AppInfo.NextExpect = string.Format("{0}{1}", next.Substring(0, halfLength), IncrementPadded(next.Substring(halfLength)));
                 }
             }
             catch (Exception)

@@ -48,13 +48,13 @@ namespace IntelligentPlanning.WorkThread {
                 var expect = codeHistory.content.FirstOrDefault().numero;
                 if (expect.Contains("-")) {
                     string[] expectArr = expect.Split('-');
-                    string nextExpset = string.Format("{0}-{1}", expectArr[0], (int.Parse(expectArr[1]) + 1).ToString().PadLeft(expectArr[1].Length, '0'));
+                    string nextExpset = string.Format("{0}-{1}", expectArr[0], IncrementPadded(expectArr[1]));
                     AppInfo.NextExpect = nextExpset;
                 } else {
                     // Same half-split increment as the dash-less case. For example, "1234567890"
                     // becomes "1234567891".
                     int start = expect.Length >> 1;
-                    AppInfo.NextExpect = string.Format("{0}{1}", expect.Substring(0, start), (int.Parse(expect.Substring(start)) + 1).ToString().PadLeft(expect.Length - start, '0'));
+                    AppInfo.NextExpect = string.Format("{0}{1}", expect.Substring(0, start), IncrementPadded(expect.Substring(start)));
                 }
                 // Runs after a successful parse, so a failed fetch does not refresh the session.
                 DoRefreshToken();
