@@ -781,7 +781,7 @@ namespace IntelligentPlanning
                 AddTemplate(t, false);
             }
             if (AppInfo.Account.Configuration.IsSkipTemplateAudit && !string.Equals(oldName, t.Name, StringComparison.OrdinalIgnoreCase))
-                File.Delete(TemplatePath + oldName + ".txt");
+                CommFunc.DeleteFile(TemplatePath + oldName + ".txt");
             AppInfo.Account.TemplateList[index] = t;
             Egv_TemplateList.Rows[index].Cells[1].Value = t.Audit;
 
