@@ -64,6 +64,9 @@ namespace Tests.Platforms
             return result;
         }
 
+        // The loaded adapter's own (internal) GetOpenData
+        static bool GetOpenData(object pDownData) => (bool)AppInfo.PlatformUtility.GetType().GetMethod("GetOpenData", Any).Invoke(AppInfo.PlatformUtility, new[] { pDownData });
+
         [Theory]
         [InlineData("Cy")]
         [InlineData("Dzyl")]
@@ -87,7 +90,7 @@ namespace Tests.Platforms
             {
                 Assert.True(Load(pPlatform, "123456", standIn.PlatformPort));
                 object downData = DataServerTests.NewDownData(true);
-                Assert.True((bool)AppInfo.PlatformUtility.GetType().GetMethod("GetOpenData", Any).Invoke(AppInfo.PlatformUtility, new[] { downData }));
+                Assert.True(GetOpenData(downData));
                 Assert.Equal(Lines(40, 39, 38, 37, 36, 35, 34, 33), (List<string>)downData.GetType().GetField("DataList").GetValue(downData));
                 Assert.Equal(next, AppInfo.NextExpect);
             }
@@ -105,7 +108,7 @@ namespace Tests.Platforms
             foreach (string issue in new[] { "20261214-040", "20261001040" })
             {
                 File.WriteAllText(Path.Combine(standIn.Dir, "draws", "CQSSC.txt"), issue + "\t12345\n");
-                Assert.True((bool)AppInfo.PlatformUtility.GetType().GetMethod("GetOpenData", Any).Invoke(AppInfo.PlatformUtility, new[] { DataServerTests.NewDownData(true) }));
+                Assert.True(GetOpenData(DataServerTests.NewDownData(true)));
                 Assert.Equal(issue.Substring(0, issue.Length - 3) + "041", AppInfo.NextExpect);
             }
         }
