@@ -135,7 +135,10 @@ def fdyl(path, q, body, h):
             return 401, dict(refused, message="用户名或密码错误")
         sid = uuid.uuid4().hex
         SESSIONS.add(sid)
-        return 200, {"username": p["username"], "loginAt": ""}, "sid=%s; Path=/" % sid
+        # Reached by a name, its login cookie is for the whole domain (a leading dot); an address has none.
+        host = h.get("Host", "").rsplit(":", 1)[0]
+        domain = "" if re.fullmatch(r"[\d.]+", host) else "; Domain=." + host
+        return 200, {"username": p["username"], "loginAt": ""}, "sid=%s; Path=/%s" % (sid, domain)
     m = re.fullmatch(r"/api/v1/lotteries/(ids?)=([^/]+)/drawings", path)
     if not m:
         return None

@@ -52,10 +52,10 @@ namespace Tests.Platforms
         static string[] Lines(params int[] pIssues) => pIssues.Select(i => string.Format("{0}1214{1:000}\t{2:00000}", DateTime.Now.Year, i, i * 7919 % 100000)).ToArray();
 
         // The settings as the program loads them: the platform, its account and line, CQSSC mapped to the stand-in's game 1
-        bool Load(string pPlatform, string pPassword, int pLinePort)
+        bool Load(string pPlatform, string pPassword, int pLinePort, string pLineHost = "127.0.0.1")
         {
             string file = Path.GetTempFileName();
-            File.WriteAllText(file, "<Configuration><AppEnName>platform-tests</AppEnName><DataAppName>JHApp</DataAppName><Line>http://127.0.0.1:" + pLinePort + "</Line><Platform>" + pPlatform +
+            File.WriteAllText(file, "<Configuration><AppEnName>platform-tests</AppEnName><DataAppName>JHApp</DataAppName><Line>http://" + pLineHost + ":" + pLinePort + "</Line><Platform>" + pPlatform +
                 "</Platform><PlatformUser>test</PlatformUser><PlatformPassword>" + pPassword + "</PlatformPassword><Setting><OpenDataUrl>http://127.0.0.1:" + standIn.Port +
                 "/</OpenDataUrl><LotteryPlatformMapping><Item Key=\"CQSSC\" Value=\"1\" /></LotteryPlatformMapping></Setting></Configuration>");
             bool result = CommFunc.LoadConfiguration(file);
@@ -75,12 +75,13 @@ namespace Tests.Platforms
         [InlineData("Xhui")]
         [InlineData("Fbao")]
         [InlineData("Fdyl")]
+        [InlineData("Fdyl", "localhost")] // its login cookie set for the domain, .localhost
         [InlineData("Gaode")]
         [InlineData("Sund")]
         [InlineData("Tmyl3")]
         [InlineData("Tmyl")]
         [InlineData("V6")]
-        public void AdapterFetchesDrawsAndNextIssue(string pPlatform)
+        public void AdapterFetchesDrawsAndNextIssue(string pPlatform, string pLineHost = "127.0.0.1")
         {
             string next = DateTime.Now.Year + "1214041";
             // V6 takes the next issue from v6.txt in the parent of the app folder
@@ -88,7 +89,7 @@ namespace Tests.Platforms
             File.WriteAllText(v6, "{\"CQSSC\":\"" + next + "\"}");
             try
             {
-                Assert.True(Load(pPlatform, "123456", standIn.PlatformPort));
+                Assert.True(Load(pPlatform, "123456", standIn.PlatformPort, pLineHost));
                 object downData = DataServerTests.NewDownData(true);
                 Assert.True(GetOpenData(downData));
                 Assert.Equal(Lines(40, 39, 38, 37, 36, 35, 34, 33), (List<string>)downData.GetType().GetField("DataList").GetValue(downData));

@@ -101,12 +101,13 @@ namespace IntelligentPlanning.WorkThread
                 {
                     Uri u = new Uri(Line);
                     var cookies = HttpHelper.GetAllCookies(HttpHelper.CookieContainers);
-                    // Cookies are matched on exact host equality. If none match, cok is null, the
-                    // exception is swallowed, and the method returns false.
-                    Cookie cok = cookies.FirstOrDefault(t => t.Domain.Equals(u.Host));
-                    IsLogin = true;
-                    HttpHelper.BetsTokenKey = "cookie";
+                    // The cookie set for the host or for its domain (a leading dot) is taken. If none
+                    // matches, cok is null, the exception is swallowed, and the method returns false
+                    // with IsLogin and the token unchanged.
+                    Cookie cok = cookies.FirstOrDefault(t => t.Domain.TrimStart('.').Equals(u.Host));
                     HttpHelper.BetsTokenValue = cok.Name + "=" + cok.Value;
+                    HttpHelper.BetsTokenKey = "cookie";
+                    IsLogin = true;
                     return true;
                 }
             }
